@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace Vorl06 {
+    public partial class App : Application {
+
+    }
+}
