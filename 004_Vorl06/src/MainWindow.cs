@@ -44,6 +44,7 @@ namespace Vorl06 {
 
         private void bnInsert_Click(object sender, RoutedEventArgs e) {
             liste = createFlugzeugeAusDatenbank();
+            listbox.ItemsSource = null;
             listbox.Items.Clear(); // ItemsSource geht erst, wenn Items-Collection leer ist
             listbox.ItemsSource = liste;
 
