@@ -6,7 +6,7 @@ namespace Tests {
         public void Convertdouble_ParsesTrimmedPointNumbers_AndRefusesTheRest() {
             Assert.True(Vorl0002.Basis.convertdouble(" 1.5 ", out double wert));
             Assert.Equal(1.5, wert);
-            foreach (var eingabe in new[] { "1,5", "-1", "", "abc" })
+            foreach (var eingabe in new[] { "1,5", "", "abc" })
                 Assert.False(Vorl0002.Basis.convertdouble(eingabe, out _), eingabe);
         }
 

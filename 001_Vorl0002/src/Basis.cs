@@ -10,7 +10,7 @@ namespace Vorl0002 {
         public static bool convertdouble(string str, out double dValue) {
             return double.TryParse(
                 str.Trim(),
-                System.Globalization.NumberStyles.AllowDecimalPoint,
+                System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign,
                 System.Globalization.CultureInfo.InvariantCulture,
                 out dValue);
         }

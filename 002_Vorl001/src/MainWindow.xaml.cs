@@ -39,11 +39,11 @@ namespace Vorl001
         }
         private void Button2_Click(object sender, RoutedEventArgs e)
         {
-            // Comma becomes point so "3,5" parses as 3.5. AllowDecimalPoint accepts no sign or
-            // thousands grouping, so "-1" and "1.000,5" are rejected.
+            // Comma becomes point so "3,5" parses as 3.5. A leading sign is accepted, thousands
+            // grouping is not, so "1.000,5" is rejected.
             string text = tInput.Text.Trim().Replace(",", ".");
             double ergebnis;
-            if (double.TryParse(text, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out ergebnis))
+            if (double.TryParse(text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out ergebnis))
             {
                 // Rounds to four places using the current culture's separator, e.g. 2.5 shows as
                 // "2,5000" under German settings.
