@@ -10,8 +10,8 @@ namespace Vorl0002 {
         public static bool convertdouble(string str, out double dValue) {
             return double.TryParse(
                 str.Trim(),
-                System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign,
-                System.Globalization.CultureInfo.InvariantCulture,
+                NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign,
+                CultureInfo.InvariantCulture,
                 out dValue);
         }
     }

@@ -25,7 +25,7 @@ namespace Vorl0002 {
             }
             else {
                 tOutput.Text = "Fehlerhafte Eingabezahl";
-                MessageBox.Show("Fehlerhafte Eingabe", "Addition", System.Windows.MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show("Fehlerhafte Eingabe", "Addition", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
     }
