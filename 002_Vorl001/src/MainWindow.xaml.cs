@@ -17,8 +17,7 @@ namespace Vorl001
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            string text = tInput.Text;
-            tOutput.Text = text;
+            tOutput.Text = tInput.Text;
 
             int x = int.MaxValue;
             // Without a checked context the increment wraps silently: int.MaxValue + 1 becomes
@@ -58,7 +57,7 @@ namespace Vorl001
         {
             // No is preselected for Enter. Closing the box counts as Cancel.
             var messageBoxResult = MessageBox.Show(
-                $"Hallo", 
+                "Hallo", 
                 "Fehlerhafte Eingabe", 
                 MessageBoxButton.YesNoCancel, 
                 MessageBoxImage.Error, 
